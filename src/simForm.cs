@@ -54,6 +54,59 @@ namespace simmulator
             loadToolStripMenuItem_Click(sender, e);
         }
 
+        // Load menu item event listeners
+        private void loadToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openDialog = new OpenFileDialog();
+            openDialog.Filter = "Assembly files (*.ac)|*.ac|All files (*.*)|*.*";
+            if (openDialog.ShowDialog() == DialogResult.OK)
+            {
+                loadFile(openDialog.FileName);
+            }
+        }
+
+        // Assemble the file into the simulator and list its words in the code display
+        private void loadFile(String fileName)
+        {
+            List<String[]> rows;
+            try
+            {
+                rows = sim.load(fileName);
+            }
+            catch (Exception ex)
+            {
+                // A file with an error loads nothing
+                outputBox.AppendText(ex.Message + "\r\n");
+                return;
+            }
+
+            currFile = fileName;
+            codeDisplay.Rows.Clear();
+            for (int i = 0; i < rows.Count; ++i)
+            {
+                codeDisplay.Rows.Add(rows[i][0], "", "", i.ToString(), rows[i][1]);
+            }
+            numInstructions = rows.Count;
+            for (int i = 0; i < 4; ++i)
+            {
+                if (breakpoints[i] != 0)
+                {
+                    markBreakpoint(i, "u");
+                }
+            }
+
+            updateRegs();
+            updateMemDisplays();
+            setPCArrowInCodeDisplay();
+
+            continueBtn.Enabled     = true;
+            continueToolStripMenuItem.Enabled = true;
+            nextBtn.Enabled         = true;
+            nextToolStripMenuItem.Enabled = true;
+
+            outputBox.AppendText("Loaded " + System.IO.Path.GetFileName(fileName) + ".\r\n");
+        }
+
         // Stop button event listeners
         private void stopBtn_Click(object sender, EventArgs e)
         {
@@ -113,14 +166,54 @@ namespace simmulator
             continueSimulation(worker, e);
         }
 
+        // Run instructions until the program halts, the user stops it or a breakpoint is reached
+        private void continueSimulation(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            while (!sim.isHalted())
+            {
+                if (worker.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+
+                String ret = sim.executeInstr();
+                if (ret != null)
+                {
+                    lock (this.sBuilder)
+                    {
+                        this.sBuilder.Append(ret);
+                    }
+                    worker.ReportProgress(0);
+                }
+
+                for (int i = 0; i < 4 && !sim.isHalted(); ++i)
+                {
+                    if (breakpoints[i] != 0 && (UInt16)breakpoints[i] == sim.getPC())
+                    {
+                        lock (this.sBuilder)
+                        {
+                            this.sBuilder.Append("Breakpoint reached at address " + sim.getPC() + ".\r\n");
+                        }
+                        worker.ReportProgress(0);
+                        return;
+                    }
+                }
+            }
+        }
+
         // Output stuff during run
         private void backgroundSimWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // ProgressChanged runs on the UI thread. It moves the buffered text into the output
             // box, then empties the buffer so the same text is not appended twice.
-            this.outputBox.AppendText(this.sBuilder.ToString());
-            // Removing the full length empties the builder, the same as Clear.
-            this.sBuilder.Remove(0, this.sBuilder.ToString().Length);    
+            // The worker appends to the buffer under the same lock.
+            lock (this.sBuilder)
+            {
+                this.outputBox.AppendText(this.sBuilder.ToString());
+                // Removing the full length empties the builder, the same as Clear.
+                this.sBuilder.Remove(0, this.sBuilder.ToString().Length);
+            }
         }     
 
         // Method called when background worker completes
@@ -455,6 +548,54 @@ namespace simmulator
             processBreakpointChange(bpBox4, EnCheckBox4);
         }
 
+        // Set or drop the breakpoint of the box's slot as its En box is checked or unchecked
+        private void processBreakpointChange(TextBox bpBox, CheckBox enBox)
+        {
+            int slot = Array.IndexOf(new TextBox[] { bpBox1, bpBox2, bpBox3, bpBox4 }, bpBox);
+
+            if (enBox.Checked)
+            {
+                int addr = parseAddress(bpBox.Text);
+                if (addr < 0)
+                {
+                    outputBox.AppendText(bpBox.Text.Length == 0
+                        ? "Breakpoint " + (slot + 1) + " has no address.\r\n"
+                        : "Breakpoint address '" + bpBox.Text + "' is not valid.\r\n");
+                    // Unchecking comes back here and leaves the slot empty
+                    enBox.Checked = false;
+                    return;
+                }
+                breakpoints[slot] = (Int16)addr;
+                markBreakpoint(slot, "u");
+            }
+            else
+            {
+                markBreakpoint(slot, "");
+                breakpoints[slot] = 0;
+            }
+        }
+
+        // Put the marker in the breakPoint column of the slot's row, if the grid has a word
+        // there. "u" is shown in the Wingdings 3 font set on that column.
+        private void markBreakpoint(int slot, String marker)
+        {
+            if ((UInt16)breakpoints[slot] < numInstructions)
+            {
+                codeDisplay.Rows[(UInt16)breakpoints[slot]].Cells[1].Value = marker;
+            }
+        }
+
+        // An address typed into a breakpoint or memory box: decimal, or hex with 0x, 0 to 65535.
+        // Returns -1 for text that is not an address.
+        private int parseAddress(String text)
+        {
+            int addr;
+            bool ok = text.StartsWith("0x")
+                ? Int32.TryParse(text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out addr)
+                : Int32.TryParse(text, System.Globalization.NumberStyles.None, null, out addr);
+            return (ok && addr >= 0 && addr <= 0xFFFF) ? addr : -1;
+        }
+
         // Enable / Disable / Clear All Breakpoint(s)
         private void enableAllBtn_Click(object sender, EventArgs e)
         {
@@ -558,6 +699,28 @@ namespace simmulator
         private void addrBox5_Leave(object sender, EventArgs e)
         {
             memAddr5 = processMemAddrChange(addrBox5, valueBox5);
+        }
+
+        // Show the word at the box's address; returns the address, or -1 when the row is unset
+        private Int16 processMemAddrChange(TextBox addrBox, TextBox valueBox)
+        {
+            if (addrBox.Text.Length == 0)
+            {
+                valueBox.Clear();
+                return -1;
+            }
+
+            int addr = parseAddress(addrBox.Text);
+            if (addr < 0)
+            {
+                outputBox.AppendText("Memory address '" + addrBox.Text + "' is not valid.\r\n");
+                valueBox.Clear();
+                return -1;
+            }
+
+            Int16 val = sim.getMemory((UInt16)addr);
+            valueBox.Text = String.Format("0x{0:x4} [{1}]", val, val);
+            return (Int16)addr;
         }
 
         private void addrBox1_KeyDown(object sender, KeyEventArgs e)
