@@ -82,6 +82,12 @@ namespace simmulator
             int imm6 = ((word & 0x3F) ^ 0x20) - 0x20;
             int imm8 = (sbyte)(word & 0xFF);
 
+            // Opcodes 2 and 12 to 15, and opcode 0 with func 5 to 7, are illegal
+            if (word >> 12 == 2 || word >> 12 >= 12 || (word >> 12 == 0 && (word & 7) > 4))
+            {
+                return stop(addr, String.Format("Illegal instruction 0x{0:x4} at 0x{1:x4}.\r\n", word, addr));
+            }
+
             pc = (UInt16)(pc + 1);
             switch (word >> 12)
             {
@@ -93,7 +99,6 @@ namespace simmulator
                         case 2: setReg(rd, regs[rs1] & regs[rs2]); break;
                         case 3: setReg(rd, regs[rs1] | regs[rs2]); break;
                         case 4: setReg(rd, ~regs[rs1]); break;
-                        default: return stop(addr, String.Format("Illegal instruction 0x{0:x4} at 0x{1:x4}.\r\n", word, addr));
                     }
                     break;
                 case 1:
@@ -115,7 +120,6 @@ namespace simmulator
                 case 9: setReg(rd, (imm8 << 8) | (regs[rd] & 0xFF)); break;
                 case 10: if (regs[rd] == 0) pc = (UInt16)(pc + imm8); break;
                 case 11: if (regs[rd] > 0) pc = (UInt16)(pc + imm8); break;
-                default: return stop(addr, String.Format("Illegal instruction 0x{0:x4} at 0x{1:x4}.\r\n", word, addr));
             }
             return null;
         }
