@@ -180,11 +180,18 @@ namespace simmulator
                 String ret = sim.executeInstr();
                 if (ret != null)
                 {
+                    // Text in the buffer means a report is still pending and will take this text
+                    // too, so only one report waits at a time and Stop is not queued behind more.
+                    bool pending;
                     lock (this.sBuilder)
                     {
+                        pending = this.sBuilder.Length > 0;
                         this.sBuilder.Append(ret);
                     }
-                    worker.ReportProgress(0);
+                    if (!pending)
+                    {
+                        worker.ReportProgress(0);
+                    }
                 }
 
                 for (int i = 0; i < 4 && !sim.isHalted(); ++i)

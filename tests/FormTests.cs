@@ -1,4 +1,7 @@
 using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -111,6 +114,20 @@ namespace simmulator.Tests
                 Assert.False(Ui.Find<Button>(form, "stopBtn").Enabled);
                 Assert.True(Ui.Find<Button>(form, "continueBtn").Enabled);
                 Assert.True(Ui.Find<Button>(form, "nextBtn").Enabled);
+            }
+
+            // While the window is busy, lines printed by the run wait in one report, not in one
+            // report each ahead of Stop
+            using (simForm form = Ui.Open("lli r1 100\nloop: out r1\naddi r1 r1 -1\nbgz r1 loop\nspin: bez r0 spin\n"))
+            {
+                int reports = 0;
+                ((BackgroundWorker)typeof(simForm).GetField("backgroundSimWorker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).ProgressChanged += (s, e) => ++reports;
+                Ui.Click(form, "continueBtn");
+                System.Threading.Thread.Sleep(200);
+                Ui.Click(form, "stopBtn");
+                Ui.PumpUntil(() => Ui.Find<Button>(form, "loadBtn").Enabled);
+                Assert.Equal(1, reports);
+                Assert.EndsWith(".ac.\n" + String.Join("\n", Enumerable.Range(1, 100).Reverse()) + "\nExecution stopped by user.\n", Ui.Output(form));
             }
         }
 
