@@ -381,7 +381,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length);    
 
             // $r0
-            val = (Int16)sim.getReg(0);
+            val = sim.getReg(0);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -391,7 +391,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length); 
 
             // $r1
-            val = (Int16)sim.getReg(1);
+            val = sim.getReg(1);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -401,7 +401,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length); 
 
             // $r2
-            val = (Int16)sim.getReg(2);
+            val = sim.getReg(2);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -411,7 +411,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length); 
 
             // $r3
-            val = (Int16)sim.getReg(3);
+            val = sim.getReg(3);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -421,7 +421,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length); 
 
             // $r4
-            val = (Int16)sim.getReg(4);
+            val = sim.getReg(4);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -431,7 +431,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length);
 
             // $r5
-            val = (Int16)sim.getReg(5);
+            val = sim.getReg(5);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -441,7 +441,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length); 
 
             // $r6 
-            val = (Int16)sim.getReg(6);
+            val = sim.getReg(6);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
@@ -451,7 +451,7 @@ namespace simmulator
             this.sBuilder.Remove(0, this.sBuilder.ToString().Length); 
 
             // $r7
-            val = (Int16)sim.getReg(7);
+            val = sim.getReg(7);
             this.sBuilder.Append("0x")
                          .Append(String.Format("{0:x4}", val))
                          .Append(" [")
